@@ -1,0 +1,9 @@
+using ProtoBuf;
+
+namespace ProtoModels
+{
+    [ProtoContract]
+    public class CombinationLeads
+    {
+    }
+}

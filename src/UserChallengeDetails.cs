@@ -1,0 +1,18 @@
+using ProtoBuf;
+
+namespace ProtoModels
+{
+    [ProtoContract]
+    public class UserChallengeDetails
+    {
+        [ProtoContract]
+        public class UserChallengeBody
+        {
+        }
+
+        [ProtoContract]
+        public class userchallengeleaderboard
+        {
+        }
+    }
+}
