@@ -10,7 +10,9 @@ namespace ProtoModels
         [ProtoContract]
         public class Promotion
         {
+            [ProtoMember(1)]
             public String ids;
+            [ProtoMember(2)]
             public long timestamp;
         }
 
