@@ -1,5 +1,3 @@
-using System.Collections.Generic;
-using ProtoModels;
 using Xunit;
 using static ProtoModels.CollectableItemsModel;
 using static ProtoModels.MultiplayerRoomsData.MultiplayerRoomData.RoomSponsorship;
