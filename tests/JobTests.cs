@@ -237,10 +237,11 @@ namespace ProtoModels.Tests
             }).messages[0];
             Assert.Equal(("club", "hi", true, 1L, 2L, "open"), (message.senderName, message.text, message.isRead, message.timeReceived, message.timeRead, message.action));
 
-            var promotion = Saved.RoundTrip(new Promotions { promotions = [new Promotions.Promotion { ids = "x", timestamp = 5 }] }).promotions[0];
+            var promotions = new Promotions { promotions = [new Promotions.Promotion { ids = "x", timestamp = 5 }] };
+            var promotion = Saved.RoundTrip(promotions).promotions[0];
             Assert.Equal(("x", 5L), (promotion.ids, promotion.timestamp));
 
-            Assert.Equal("0A050A01781005", Saved.Hex(new Promotions { promotions = [new Promotions.Promotion { ids = "x", timestamp = 5 }] }));
+            Assert.Equal("0A050A01781005", Saved.Hex(promotions));
         }
 
         [Fact]
