@@ -75,7 +75,7 @@ namespace ProtoModels
             public string highestKnownRankName { get; set; }
 
             [ProtoMember(10)]
-            public int stageStats { get; set; }
+            public StageStats stageStats { get; set; }
 
             [ProtoMember(11)]
             public List<LikesData> likes { get; set; }

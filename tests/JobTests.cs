@@ -167,13 +167,15 @@ namespace ProtoModels.Tests
             {
                 events = [new OnlineEventsData.OnlineEventData
                 {
-                    id = "ev", highestKnownRank = 5, startTimestamp = 1, endTimestamp = 2, highestKnownRankName = "gold", stageStats = 6,
+                    id = "ev", highestKnownRank = 5, startTimestamp = 1, endTimestamp = 2, highestKnownRankName = "gold",
+                    stageStats = new OnlineEventsData.StageStats { timesPlayed = 6, timesPlayedSinceScoreIncrease = 7, totalCashSpent = 9 },
                     challenges = [new CareerScoreDAO.StageChallenge { id = "c1", progressInt = 8 }],
                     highestScore = new OnlineEventsData.OnlineEventScore { score = 0.125, score2 = 3.5, stars = 1 },
                     likes = [new OnlineEventsData.LikesData { playerId = "p", replayId = "r" }],
                 }],
             }).events[0];
-            Assert.Equal(("ev", 5, 1L, 2L, "gold", 6), (onlineEvent.id, onlineEvent.highestKnownRank, onlineEvent.startTimestamp, onlineEvent.endTimestamp, onlineEvent.highestKnownRankName, onlineEvent.stageStats));
+            Assert.Equal(("ev", 5, 1L, 2L, "gold"), (onlineEvent.id, onlineEvent.highestKnownRank, onlineEvent.startTimestamp, onlineEvent.endTimestamp, onlineEvent.highestKnownRankName));
+            Assert.Equal((6, 7, 9), (onlineEvent.stageStats.timesPlayed, onlineEvent.stageStats.timesPlayedSinceScoreIncrease, onlineEvent.stageStats.totalCashSpent));
             Assert.Equal(("c1", 8), (onlineEvent.challenges[0].id, onlineEvent.challenges[0].progressInt));
             Assert.Equal((0.125, 3.5, 1), (onlineEvent.highestScore.score, onlineEvent.highestScore.score2, onlineEvent.highestScore.stars));
             Assert.Equal(("p", "r"), (onlineEvent.likes[0].playerId, onlineEvent.likes[0].replayId));
