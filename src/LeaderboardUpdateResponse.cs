@@ -27,7 +27,7 @@ namespace ProtoModels
     /// <summary>
     /// Values equal to these defaults are left off the wire and read back as 0 or false.
     /// </summary>
-    [DefaultValue((int) 0)]
+    [DefaultValue(0)]
     [ProtoMember(2, IsRequired = false, Name=@"responseCode", DataFormat = DataFormat.TwosComplement)]
     public int responseCode
     {
