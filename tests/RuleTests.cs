@@ -7,7 +7,7 @@ using static ProtoModels.MultiplayerRoomsData.MultiplayerRoomData.RoomSponsorshi
 namespace ProtoModels.Tests
 {
     /// <summary>
-    /// The behaviours that the comments in src/ state and that every job rests on.
+    /// The behaviours that the comments in src/ state and that every record rests on.
     /// </summary>
     public class RuleTests
     {

@@ -5,10 +5,10 @@ using static ProtoModels.MultiplayerRoomsData.MultiplayerRoomData.RoomSponsorshi
 namespace ProtoModels.Tests
 {
     /// <summary>
-    /// One test for each job of ../shared/jobs.md: its records saved and loaded with their values
-    /// intact, and the saved format pinned once by fixed bytes worked out from the tags.
+    /// Each group of records saved and loaded with its values intact, and the saved format pinned
+    /// once by fixed bytes worked out from the tags.
     /// </summary>
-    public class JobTests
+    public class RecordTests
     {
         [Fact]
         public void PlayerProfile()
